@@ -24,6 +24,15 @@ public partial class AnimalNotify :  IDisposable
 
         NotifyThread.Start();
     }
+    private void AppNotifyLoop()
+    {
+        Icon = new NotifyIcon();
+        Icon.Icon = SystemIcons.Application;
+        Icon.ContextMenu = new ContextMenu(new MenuItem[] { new MenuItem("Config Service", MenuItem_ConfigService_Click) });
+        Icon.Visible = true;
+        Application.Run();
+        Icon.Visible = false;
+    }
     
     private unsafe void MenuItem_ConfigService_Click(object sender, EventArgs e)
     {

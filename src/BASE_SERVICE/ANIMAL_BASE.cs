@@ -1,0 +1,3 @@
+public struct ANIMAL_BASE
+{
+}
