@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 
 internal static class Program
 {
@@ -7,6 +8,7 @@ internal static class Program
         ANIMAL_BASE animal = default(ANIMAL_BASE);
         AnimalNotify notify = new AnimalNotify(&animal);
         notify.CreateNotify();
+        SpinWait.SpinUntil(() => AnimalNotify.Icon != null && AnimalNotify.Icon.Visible);
         Console.ReadLine();
         notify.Dispose();
     }
