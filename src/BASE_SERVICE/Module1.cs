@@ -3,31 +3,31 @@ using std2;
 
 internal static class Module1
 {
-    internal unsafe static void aif(NativeValueA* target, NativeValueA* source)
+    internal unsafe static void CopyNativeValueA(NativeValueA* target, NativeValueA* source)
     {
         *target = *source;
     }
-    internal unsafe static void aie(NativeValueA* value)
+    internal unsafe static void ReleaseNativeValueA(NativeValueA* value)
     {
         *value = default(NativeValueA);
     }
-    internal unsafe static void aih(NativeValueB* target, NativeValueB* source)
+    internal unsafe static void CopyNativeValueB(NativeValueB* target, NativeValueB* source)
     {
         *target = *source;
     }
-    internal unsafe static void aig(NativeValueB* value)
+    internal unsafe static void ReleaseNativeValueB(NativeValueB* value)
     {
         *value = default(NativeValueB);
     }
-    internal unsafe static void als(NativeHandleA* target, NativeHandleA* source)
+    internal unsafe static void CopyNativeHandleA(NativeHandleA* target, NativeHandleA* source)
     {
         *target = *source;
     }
-    internal unsafe static void ajf(NativeHandleB* target, NativeHandleB* source)
+    internal unsafe static void CopyNativeHandleB(NativeHandleB* target, NativeHandleB* source)
     {
         *target = *source;
     }
-    internal unsafe static void amx(NativeHandleC* target, NativeHandleC* source)
+    internal unsafe static void CopyNativeHandleC(NativeHandleC* target, NativeHandleC* source)
     {
         *target = *source;
     }

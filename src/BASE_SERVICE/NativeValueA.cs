@@ -10,11 +10,11 @@ internal struct NativeValueA
     [SpecialName]
     public unsafe static void CopyFrom(NativeValueA* target, NativeValueA* source)
     {
-        Module1.aif(target, source);
+        Module1.CopyNativeValueA(target, source);
     }
     [SpecialName]
     public unsafe static void Release(NativeValueA* value)
     {
-        Module1.aie(value);
+        Module1.ReleaseNativeValueA(value);
     }
 }

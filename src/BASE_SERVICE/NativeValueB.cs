@@ -12,11 +12,11 @@ internal struct NativeValueB
     [SpecialName]
     public unsafe static void CopyFrom(NativeValueB* target, NativeValueB* source)
     {
-        Module1.aih(target, source);
+        Module1.CopyNativeValueB(target, source);
     }
     [SpecialName]
     public unsafe static void Release(NativeValueB* value)
     {
-        Module1.aig(value);
+        Module1.ReleaseNativeValueB(value);
     }
 }

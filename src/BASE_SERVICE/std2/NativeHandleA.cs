@@ -13,7 +13,7 @@ namespace std2
         [SpecialName]
         public unsafe static void CopyFrom(NativeHandleA* target, NativeHandleA* source)
         {
-            Module1.als(target, source);
+            Module1.CopyNativeHandleA(target, source);
         }
     }
 }

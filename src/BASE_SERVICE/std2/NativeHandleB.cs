@@ -13,7 +13,7 @@ namespace std2
         [SpecialName]
         public unsafe static void CopyFrom(NativeHandleB* target, NativeHandleB* source)
         {
-            Module1.ajf(target, source);
+            Module1.CopyNativeHandleB(target, source);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace std2
         [SpecialName]
         public unsafe static void CopyFrom(NativeHandleC* target, NativeHandleC* source)
         {
-            Module1.amx(target, source);
+            Module1.CopyNativeHandleC(target, source);
         }
     }
 }
