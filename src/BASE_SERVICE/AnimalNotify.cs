@@ -36,10 +36,7 @@ public partial class AnimalNotify :  IDisposable
     
     private unsafe void MenuItem_ConfigService_Click(object sender, EventArgs e)
     {
-        string utf8String = null;
-        utf8String = new string(Module1.GetExeFullName());
-
-        Process.Start(utf8String);
+        Process.Start(new string(Module1.GetExeFullName()));
 
 
     }    
